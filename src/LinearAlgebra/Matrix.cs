@@ -1,9 +1,41 @@
 using System;
+using System.Linq;
+using LinearAlgebra.MatrixAlgebra;
 
 namespace LinearAlgebra
 {
     // http://msdn.microsoft.com/en-us/library/aa289157(v=vs.71).aspx
     // http://www.springerlink.com/content/w695654h92k87343/
+
+    [Serializable]
+    public class Matrix
+    {
+        private readonly double[,] mat;
+
+        private Matrix(double[,] Mat)
+        {
+            mat = Mat;
+        }
+
+        public static implicit operator Matrix(double[,] Mat)
+        {
+            return new Matrix(Mat);
+        }
+
+        public override string ToString()
+        {
+            return ToString(null);
+        }
+
+        /// <summary>
+        /// One row a line, elements tab-separated, as MatrixIO.Save writes them.
+        /// </summary>
+        public string ToString(string format)
+        {
+            return string.Join("\r\n", Enumerable.Range(0, mat.RowCount()).Select(i =>
+                string.Join("\t", Enumerable.Range(0, mat.ColumnCount()).Select(j => mat[i, j].ToString(format)))));
+        }
+    }
 
     [Serializable]
     public struct MatrixLU

@@ -59,6 +59,99 @@ namespace LinearAlgebra.MatrixAlgebra
             }
         }
 
+        internal static double[,] Add(double[,] A, double[,] B)
+        {
+            return ElementWise(A, B, (a, b) => a + b, "进行矩阵加法运算时，两个矩阵的行数和列数必须分别相同");
+        }
+
+        internal static double[,] Subtract(double[,] A, double[,] B)
+        {
+            return ElementWise(A, B, (a, b) => a - b, "进行矩阵减法运算时，两个矩阵的行数和列数必须分别相同");
+        }
+
+        private static double[,] ElementWise(double[,] A, double[,] B, Func<double, double, double> operation, string message)
+        {
+            int nRows = A.RowCount();
+            int nCols = A.ColumnCount();
+            if (nRows != B.RowCount() || nCols != B.ColumnCount())
+            {
+                throw new ArgumentException(message);
+            }
+            double[,] ans = new double[nRows, nCols];
+            for (int i = 0; i < nRows; i++)
+            {
+                for (int j = 0; j < nCols; j++)
+                {
+                    ans[i, j] = operation(A[i, j], B[i, j]);
+                }
+            }
+            return ans;
+        }
+
+        /// <summary>
+        /// Gauss–Jordan elimination with partial pivoting, worked on a copy of A beside the
+        /// identity, which becomes the inverse. A pivot below eps means A is singular.
+        /// </summary>
+        internal static double[,] Inverse(double[,] A)
+        {
+            int n = A.RowCount();
+            if (n != A.ColumnCount())
+            {
+                throw new ArgumentException("只有方阵才能求逆矩阵");
+            }
+            double[,] mat = (double[,])A.Clone();
+            double[,] ans = SpecialMatrices.Eye(n, n);
+            for (int k = 0; k < n; k++)
+            {
+                // The row with the largest entry in column k becomes the pivot row.
+                int pivot = k;
+                for (int i = k + 1; i < n; i++)
+                {
+                    if (Math.Abs(mat[i, k]) > Math.Abs(mat[pivot, k]))
+                    {
+                        pivot = i;
+                    }
+                }
+                if (Math.Abs(mat[pivot, k]) < eps)
+                {
+                    throw new ArgumentException("矩阵是奇异矩阵，不可求逆");
+                }
+                for (int j = 0; j < n; j++)
+                {
+                    double tmp = mat[k, j];
+                    mat[k, j] = mat[pivot, j];
+                    mat[pivot, j] = tmp;
+                    tmp = ans[k, j];
+                    ans[k, j] = ans[pivot, j];
+                    ans[pivot, j] = tmp;
+                }
+                // Clear column k from every other row with the pivot row as it stands.
+                for (int i = 0; i < n; i++)
+                {
+                    if (i == k)
+                    {
+                        continue;
+                    }
+                    double factor = mat[i, k] / mat[k, k];
+                    for (int j = 0; j < n; j++)
+                    {
+                        mat[i, j] -= factor * mat[k, j];
+                        ans[i, j] -= factor * ans[k, j];
+                    }
+                }
+            }
+            // Only the diagonal is left, and dividing each row by it last keeps the rounding
+            // smaller than scaling the pivot rows along the way.
+            for (int i = 0; i < n; i++)
+            {
+                for (int j = 0; j < n; j++)
+                {
+                    ans[i, j] /= mat[i, i];
+                }
+            }
+            return ans;
+        }
+
         /// <summary>
         /// Computes A times the inverse of B.
         /// </summary>

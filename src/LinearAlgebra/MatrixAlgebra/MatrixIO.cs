@@ -81,9 +81,9 @@ namespace LinearAlgebra.MatrixAlgebra
 
         internal static int CheckElementNum(String Matrix)    //验证元素个数
         {
-            // Counts commas plus carriage returns plus one. For "1,2\r\n3,4" this is 2 + 1 + 1 =
-            // 4. A trailing line break adds one.
-            return (Matrix.Count(ch => ch == ',')) + (Matrix.Count(ch => ch == '\r')) + 1;
+            // Counts commas plus line feeds plus one. For "1,2\r\n3,4" or "1,2\n3,4" this is 2 + 1 +
+            // 1 = 4. A trailing line break adds one.
+            return (Matrix.Count(ch => ch == ',')) + (Matrix.Count(ch => ch == '\n')) + 1;
         }
 
         internal static String Matrix2Text(double[,] Matrix, int Row, int Column) //矩阵转化成字符串

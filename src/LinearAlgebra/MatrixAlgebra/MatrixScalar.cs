@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 
 namespace LinearAlgebra.MatrixAlgebra
@@ -12,6 +13,31 @@ namespace LinearAlgebra.MatrixAlgebra
         {
             // Addition commutes, so the scalar-first form swaps its arguments and forwards.
             return MatrixScalar.AddScalar(Mat, Scalar);
+        }
+
+        internal static double[,] AddScalar(double[,] Mat, double Scalar)
+        {
+            return ElementWise(Mat, x => x + Scalar);
+        }
+
+        internal static double[,] MultiplyScalar(double[,] Mat, double Scalar)
+        {
+            return ElementWise(Mat, x => x * Scalar);
+        }
+
+        private static double[,] ElementWise(double[,] Mat, Func<double, double> operation)
+        {
+            int nRows = Mat.RowCount();
+            int nCols = Mat.ColumnCount();
+            double[,] ans = new double[nRows, nCols];
+            for (int i = 0; i < nRows; i++)
+            {
+                for (int j = 0; j < nCols; j++)
+                {
+                    ans[i, j] = operation(Mat[i, j]);
+                }
+            }
+            return ans;
         }
 
         internal static double[,] MultiplyScalar(double Scalar, double[,] Mat)

@@ -36,5 +36,21 @@ namespace LinearAlgebra.MatrixAlgebra
         {
             return SpecialMatrices.RandomMatrix(nRows, nCols, new Random());
         }
+
+        /// <summary>
+        /// Each element is the next value of random, row by row, in [0, 1).
+        /// </summary>
+        internal static double[,] RandomMatrix(int nRows, int nCols, Random random)
+        {
+            double[,] ans = new double[nRows, nCols];
+            for (int i = 0; i < nRows; i++)
+            {
+                for (int j = 0; j < nCols; j++)
+                {
+                    ans[i, j] = random.NextDouble();
+                }
+            }
+            return ans;
+        }
     }
 }
