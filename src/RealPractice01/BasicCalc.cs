@@ -36,8 +36,8 @@ namespace RealPractice01
         }
 
         /// <summary>
-        /// Degree and Minute come out whole, Second rounded to four decimals. Only Degree carries
-        /// the sign.
+        /// Degree and Minute come out whole, Second rounded to four decimals. The sign goes on
+        /// Degree, or on Minute when Degree is 0, or on Second when Minute is 0 too.
         /// </summary>
         public static AngleDMS DEC2DMS(AngleDEC Angle)
         {
@@ -60,8 +60,8 @@ namespace RealPractice01
             return new AngleDMS
             {
                 Degree = Angle.DEC < 0 ? -degree : degree,
-                Minute = minute,
-                Second = second
+                Minute = Angle.DEC < 0 && degree == 0 ? -minute : minute,
+                Second = Angle.DEC < 0 && degree == 0 && minute == 0 ? -second : second
             };
         }
 

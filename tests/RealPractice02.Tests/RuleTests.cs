@@ -13,6 +13,8 @@ namespace RealPractice02.Tests
             Assert.Equal(-30.25, BasicCalc.DMS2DEC(new AngleDMS { Degree = -30, Minute = 15, Second = 0 }), 12);
             AngleDMS angle = BasicCalc.DEC2DMS(new AngleDEC { DEC = -30.25 });
             Assert.Equal(new[] { -30.0, 15, 0 }, new[] { angle.Degree, angle.Minute, angle.Second });
+            angle = BasicCalc.DEC2DMS(new AngleDEC { DEC = -0.5 });
+            Assert.Equal(new[] { 0.0, -30, 0 }, new[] { angle.Degree, angle.Minute, angle.Second });
         }
 
         [Fact]
