@@ -183,6 +183,8 @@ namespace RealPractice02.Tests
             Assert.Equal("6,8\r\n10,12", Find<TextBox>(form, "Matrix1PlusMatrix2ResultTextBox").Text);
             Assert.Equal("-4,-4\r\n-4,-4", Find<TextBox>(form, "Matrix1MinusMatrix2ResultTextBox").Text);
             Assert.Equal("4,4\r\n4,4", Find<TextBox>(form, "Matrix2MinusMatrix1ResultTextBox").Text);
+            form = OpenMatrices("AdditionAndSubduction", "2", "1", "1\n2", "2", "1", "3\n4");
+            Assert.Equal("4\r\n6", Find<TextBox>(form, "Matrix1PlusMatrix2ResultTextBox").Text);
         }
 
         [Fact]

@@ -90,7 +90,7 @@ namespace LinearAlgebra.MatrixAlgebra
         {
             // Element (0,0) is written before the loop, which then skips it. The matrix must have
             // at least one element. A 2x2 [[1,2],[3,4]] gives "1,2\r\n3,4".
-            string str = Convert.ToString(Matrix[0, 0]) + ",";
+            string str = Convert.ToString(Matrix[0, 0]) + (Column > 1 ? "," : "");
             for (int i = 0; i < Row; i++)
             {
                 for (int j = 0; j < Column; j++)
