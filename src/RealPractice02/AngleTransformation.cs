@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using RealPractice01;
 
@@ -32,9 +33,9 @@ namespace RealPractice02
 				{
 					AngleDMS InputAngle = new AngleDMS
 					{
-						Degree = Convert.ToDouble(DegreeInput.Text),
-						Minute = Convert.ToDouble(MinuteInput.Text),
-						Second = Convert.ToDouble(SecondInput.Text)
+						Degree = Convert.ToDouble(DegreeInput.Text, CultureInfo.InvariantCulture),
+						Minute = Convert.ToDouble(MinuteInput.Text, CultureInfo.InvariantCulture),
+						Second = Convert.ToDouble(SecondInput.Text, CultureInfo.InvariantCulture)
 					};
 					// "0.0000" rounds the shown result to four decimals; the full double is not
 					// kept.
@@ -58,7 +59,7 @@ namespace RealPractice02
 				{
 					AngleARC InputAngle = new AngleARC
 					{
-						ARC = Convert.ToDouble(ARCInput.Text)
+						ARC = Convert.ToDouble(ARCInput.Text, CultureInfo.InvariantCulture)
 					};
 					// ARC2DMS is called three times on the same input, once for each part; the
 					// three results must agree for the text to be consistent.
@@ -84,7 +85,7 @@ namespace RealPractice02
 				{
 					AngleDEC InputAngle = new AngleDEC
 					{
-						DEC = Convert.ToDouble(DECInput.Text)
+						DEC = Convert.ToDouble(DECInput.Text, CultureInfo.InvariantCulture)
 					};
 					DEC2DMS.Text = Convert.ToString(BasicCalc.DEC2DMS(InputAngle).Degree) + "°" +
 									Convert.ToString(BasicCalc.DEC2DMS(InputAngle).Minute) + "′" +

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using RealPractice01;
 
@@ -25,10 +26,10 @@ namespace RealPractice02
             try
             {
                 Point a = new Point(), b = new Point();
-                a.x = Convert.ToDouble(X1InputTextBox.Text);
-                a.y = Convert.ToDouble(Y1InputTextBox.Text);
-                b.x = Convert.ToDouble(X2InputTextBox.Text);
-                b.y = Convert.ToDouble(Y2InputTextBox.Text);
+                a.x = Convert.ToDouble(X1InputTextBox.Text, CultureInfo.InvariantCulture);
+                a.y = Convert.ToDouble(Y1InputTextBox.Text, CultureInfo.InvariantCulture);
+                b.x = Convert.ToDouble(X2InputTextBox.Text, CultureInfo.InvariantCulture);
+                b.y = Convert.ToDouble(Y2InputTextBox.Text, CultureInfo.InvariantCulture);
                 AngleResultLabel.Text = "DEG:" + Convert.ToString(BasicCalc.CoordAngle(a, b));
                 DistanceResultLabel.Text = Convert.ToString(BasicCalc.Distance(a, b)) + " (m)";
             }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using RealPractice01;
 
@@ -102,19 +103,19 @@ namespace RealPractice02
             try
             {
                 Point pointP1 = new Point();
-                pointP1.x = Convert.ToDouble(DistanceIntersectionX1InputTextBox.Text);
-                pointP1.y = Convert.ToDouble(DistanceIntersectionY1InputTextBox.Text);
+                pointP1.x = Convert.ToDouble(DistanceIntersectionX1InputTextBox.Text, CultureInfo.InvariantCulture);
+                pointP1.y = Convert.ToDouble(DistanceIntersectionY1InputTextBox.Text, CultureInfo.InvariantCulture);
 
                 Point pointP2 = new Point()
                 {
-                    x = Convert.ToDouble(DistanceIntersectionX2InputTextBox.Text),
-                    y = Convert.ToDouble(DistanceIntersectionY2InputTextBox.Text)
+                    x = Convert.ToDouble(DistanceIntersectionX2InputTextBox.Text, CultureInfo.InvariantCulture),
+                    y = Convert.ToDouble(DistanceIntersectionY2InputTextBox.Text, CultureInfo.InvariantCulture)
                 };
                 
                 // The a and b labels and the tooltips bind edge1 to a and edge2 to b. Swapping
                 // these two reads swaps the distances passed to the calculation.
-                double edge1 = Convert.ToDouble(DistanceIntersectionEdge1InputTextBox.Text);
-                double edge2 = Convert.ToDouble(DistanceIntersectionEdge2InputTextBox.Text);
+                double edge1 = Convert.ToDouble(DistanceIntersectionEdge1InputTextBox.Text, CultureInfo.InvariantCulture);
+                double edge2 = Convert.ToDouble(DistanceIntersectionEdge2InputTextBox.Text, CultureInfo.InvariantCulture);
 
                 // The new Point is replaced at once by the return value. Only the returned point
                 // reaches the labels.
@@ -210,19 +211,19 @@ namespace RealPractice02
             try
             {
                 Point pointP1 = new Point();
-                pointP1.x = Convert.ToDouble(IntersectionAheadX1InputTextBox.Text);
-                pointP1.y = Convert.ToDouble(IntersectionAheadY1InputTextBox.Text);
+                pointP1.x = Convert.ToDouble(IntersectionAheadX1InputTextBox.Text, CultureInfo.InvariantCulture);
+                pointP1.y = Convert.ToDouble(IntersectionAheadY1InputTextBox.Text, CultureInfo.InvariantCulture);
 
                 Point pointP2 = new Point()
                 {
-                    x = Convert.ToDouble(IntersectionAheadX2InputTextBox.Text),
-                    y = Convert.ToDouble(IntersectionAheadY2InputTextBox.Text)
+                    x = Convert.ToDouble(IntersectionAheadX2InputTextBox.Text, CultureInfo.InvariantCulture),
+                    y = Convert.ToDouble(IntersectionAheadY2InputTextBox.Text, CultureInfo.InvariantCulture)
                 };
 
                 // Angle1 is the α box and angle2 is the β box, as the tooltips and labels show.
                 // The pair order must match the parameter order of IntersectionAhead.Intersection.
-                double angle1 = Convert.ToDouble(IntersectionAheadAngle1InputTextBox.Text);
-                double angle2 = Convert.ToDouble(IntersectionAheadAngle2InputTextBox.Text);
+                double angle1 = Convert.ToDouble(IntersectionAheadAngle1InputTextBox.Text, CultureInfo.InvariantCulture);
+                double angle2 = Convert.ToDouble(IntersectionAheadAngle2InputTextBox.Text, CultureInfo.InvariantCulture);
 
                 Point result = new Point();
                 result = RealPractice01.IntersectionAhead.Intersection(pointP1, pointP2, angle1, angle2);
@@ -303,23 +304,23 @@ namespace RealPractice02
             try
             {
                 Point pointP1 = new Point();
-                pointP1.x = Convert.ToDouble(RearIntersectionX1InputTextBox.Text);
-                pointP1.y = Convert.ToDouble(RearIntersectionY1InputTextBox.Text);
+                pointP1.x = Convert.ToDouble(RearIntersectionX1InputTextBox.Text, CultureInfo.InvariantCulture);
+                pointP1.y = Convert.ToDouble(RearIntersectionY1InputTextBox.Text, CultureInfo.InvariantCulture);
 
                 Point pointP2 = new Point()
                 {
-                    x = Convert.ToDouble(RearIntersectionX2InputTextBox.Text),
-                    y = Convert.ToDouble(RearIntersectionY2InputTextBox.Text)
+                    x = Convert.ToDouble(RearIntersectionX2InputTextBox.Text, CultureInfo.InvariantCulture),
+                    y = Convert.ToDouble(RearIntersectionY2InputTextBox.Text, CultureInfo.InvariantCulture)
                 };
 
                 Point pointP3 = new Point()
                 {
-                    x = Convert.ToDouble(RearIntersectionX3InputTextBox.Text),
-                    y = Convert.ToDouble(RearIntersectionY3InputTextBox.Text)
+                    x = Convert.ToDouble(RearIntersectionX3InputTextBox.Text, CultureInfo.InvariantCulture),
+                    y = Convert.ToDouble(RearIntersectionY3InputTextBox.Text, CultureInfo.InvariantCulture)
                 };
 
-                double angle1 = Convert.ToDouble(RearIntersectionAngle1InputTextBox.Text);
-                double angle2 = Convert.ToDouble(RearIntersectionAngle2InputTextBox.Text);
+                double angle1 = Convert.ToDouble(RearIntersectionAngle1InputTextBox.Text, CultureInfo.InvariantCulture);
+                double angle2 = Convert.ToDouble(RearIntersectionAngle2InputTextBox.Text, CultureInfo.InvariantCulture);
 
                 Point result = new Point();
                 // The argument order (P1, P2, P3, α, β) must follow the method signature.
@@ -417,17 +418,17 @@ namespace RealPractice02
             try
             {
                 Point pointP1 = new Point();
-                pointP1.x = Convert.ToDouble(SideIntersectionX1InputTextBox.Text);
-                pointP1.y = Convert.ToDouble(SideIntersectionY1InputTextBox.Text);
+                pointP1.x = Convert.ToDouble(SideIntersectionX1InputTextBox.Text, CultureInfo.InvariantCulture);
+                pointP1.y = Convert.ToDouble(SideIntersectionY1InputTextBox.Text, CultureInfo.InvariantCulture);
 
                 Point pointP2 = new Point()
                 {
-                    x = Convert.ToDouble(SideIntersectionX2InputTextBox.Text),
-                    y = Convert.ToDouble(SideIntersectionY2InputTextBox.Text)
+                    x = Convert.ToDouble(SideIntersectionX2InputTextBox.Text, CultureInfo.InvariantCulture),
+                    y = Convert.ToDouble(SideIntersectionY2InputTextBox.Text, CultureInfo.InvariantCulture)
                 };
 
-                double angle1 = Convert.ToDouble(SideIntersectionAngle1InputTextBox.Text);
-                double angle2 = Convert.ToDouble(SideIntersectionAngle2InputTextBox.Text);
+                double angle1 = Convert.ToDouble(SideIntersectionAngle1InputTextBox.Text, CultureInfo.InvariantCulture);
+                double angle2 = Convert.ToDouble(SideIntersectionAngle2InputTextBox.Text, CultureInfo.InvariantCulture);
 
                 Point result = new Point();
                 result = RealPractice01.SideIntersection.Intersection(pointP1, pointP2, angle1, angle2);

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -43,6 +44,23 @@ namespace RealPractice02.Tests
             Find<Button>(root, name).PerformClick();
             guard.Dispose();
             Assert.Null(box);
+        }
+
+        /// <summary>
+        /// Runs a step under regional settings whose decimal separator is a comma.
+        /// </summary>
+        static void UnderCommaCulture(Action step)
+        {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                step();
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         static void ClickMenu(Form form, string name)
@@ -113,6 +131,12 @@ namespace RealPractice02.Tests
             Click(form, "CalculateButton");
             Assert.Equal("DEG:18.434948822922", Find<Label>(form, "AngleResultLabel").Text);
             Assert.Equal("158.113883008419 (m)", Find<Label>(form, "DistanceResultLabel").Text);
+            Type(form, "X1InputTextBox", "0.5");
+            Type(form, "Y1InputTextBox", "0");
+            Type(form, "X2InputTextBox", "3.5");
+            Type(form, "Y2InputTextBox", "4");
+            UnderCommaCulture(() => Click(form, "CalculateButton"));
+            Assert.Equal("5 (m)", Find<Label>(form, "DistanceResultLabel").Text);
         }
 
         [Fact]
@@ -133,6 +157,9 @@ namespace RealPractice02.Tests
             Assert.Equal("57.2958", Find<Label>(form, "ARC2DEC").Text);
             Assert.Equal("10°6′0″", Find<Label>(form, "DEC2DMS").Text);
             Assert.Equal("0.1763", Find<Label>(form, "DEC2ARC").Text);
+            Type(form, "DECInput", "0.5");
+            UnderCommaCulture(() => Click(form, "DECButton"));
+            Assert.Equal("0°30′0″", Find<Label>(form, "DEC2DMS").Text);
         }
 
         [Theory]
@@ -156,9 +183,12 @@ namespace RealPractice02.Tests
             }
             Type(form, tab + box1 + "InputTextBox", value1);
             Type(form, tab + box2 + "InputTextBox", value2);
-            Click(form, tab + "CalculateButton");
-            Assert.Equal(1150, double.Parse(Find<Label>(form, tab + "ResultPointX").Text.Substring(2)), 3);
-            Assert.Equal(1050, double.Parse(Find<Label>(form, tab + "ResultPointY").Text.Substring(2)), 3);
+            UnderCommaCulture(() =>
+            {
+                Click(form, tab + "CalculateButton");
+                Assert.Equal(1150, double.Parse(Find<Label>(form, tab + "ResultPointX").Text.Substring(2)), 3);
+                Assert.Equal(1050, double.Parse(Find<Label>(form, tab + "ResultPointY").Text.Substring(2)), 3);
+            });
         }
 
         static MatrixCalc OpenMatrices(string tab, string rows1, string cols1, string matrix1, string rows2, string cols2, string matrix2)
@@ -185,6 +215,8 @@ namespace RealPractice02.Tests
             Assert.Equal("4,4\r\n4,4", Find<TextBox>(form, "Matrix2MinusMatrix1ResultTextBox").Text);
             form = OpenMatrices("AdditionAndSubduction", "2", "1", "1\n2", "2", "1", "3\n4");
             Assert.Equal("4\r\n6", Find<TextBox>(form, "Matrix1PlusMatrix2ResultTextBox").Text);
+            UnderCommaCulture(() => form = OpenMatrices("AdditionAndSubduction", "1", "2", "0.25,1", "1", "2", "0.25,1"));
+            Assert.Equal("0.5,2", Find<TextBox>(form, "Matrix1PlusMatrix2ResultTextBox").Text);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -72,7 +73,7 @@ namespace LinearAlgebra.MatrixAlgebra
             {
                 for (int j = 0; j < MatrixColumn; j++)
                 {
-                    Matrix[i, j] = double.Parse(strArray[num]);
+                    Matrix[i, j] = double.Parse(strArray[num], CultureInfo.InvariantCulture);
                     num++;
                 }
             }
@@ -90,7 +91,7 @@ namespace LinearAlgebra.MatrixAlgebra
         {
             // Element (0,0) is written before the loop, which then skips it. The matrix must have
             // at least one element. A 2x2 [[1,2],[3,4]] gives "1,2\r\n3,4".
-            string str = Convert.ToString(Matrix[0, 0]) + (Column > 1 ? "," : "");
+            string str = Convert.ToString(Matrix[0, 0], CultureInfo.InvariantCulture) + (Column > 1 ? "," : "");
             for (int i = 0; i < Row; i++)
             {
                 for (int j = 0; j < Column; j++)
@@ -98,9 +99,9 @@ namespace LinearAlgebra.MatrixAlgebra
                     if (i != 0 || j != 0)
                     {
                         if (j < Column - 1)
-                            str = str + Convert.ToString(Matrix[i, j]) + ",";
+                            str = str + Convert.ToString(Matrix[i, j], CultureInfo.InvariantCulture) + ",";
                         else
-                            str += Convert.ToString(Matrix[i, j]);
+                            str += Convert.ToString(Matrix[i, j], CultureInfo.InvariantCulture);
                     }
                 }
                 if (i < Row - 1)
