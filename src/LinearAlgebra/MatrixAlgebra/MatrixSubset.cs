@@ -55,10 +55,10 @@ namespace LinearAlgebra.MatrixAlgebra
             {
                 // The anti-diagonal starts at the top-right cell and goes down-left for min(rows,
                 // cols) steps. For 2x3 it reads (0,2) and (1,1).
-                int MinusOne = mat.ColumnCount();
+                int nCols = mat.ColumnCount();
                 for (int i = 0; i < n; i++)
                 {
-                    yield return mat[i, MinusOne - i - 1];
+                    yield return mat[i, nCols - i - 1];
                 }
             }
         }
@@ -117,7 +117,7 @@ namespace LinearAlgebra.MatrixAlgebra
         internal void SetDiagonal(IEnumerable<double> data, Boolean mainDiagonal = true)
         {
             int n = Math.Min(mat.RowCount(), mat.ColumnCount());
-            int MinusOne = mat.ColumnCount();
+            int nCols = mat.ColumnCount();
             using (IEnumerator<double> enumerator = data.GetEnumerator())
             {
                 if (mainDiagonal)
@@ -139,7 +139,7 @@ namespace LinearAlgebra.MatrixAlgebra
                         {
                             throw new ArgumentOutOfRangeException();
                         }
-                        mat[i, MinusOne - i - 1] = enumerator.Current;
+                        mat[i, nCols - i - 1] = enumerator.Current;
                     }
                 }
 
