@@ -117,10 +117,7 @@ namespace RealPractice02
                 double edge1 = Convert.ToDouble(DistanceIntersectionEdge1InputTextBox.Text, CultureInfo.InvariantCulture);
                 double edge2 = Convert.ToDouble(DistanceIntersectionEdge2InputTextBox.Text, CultureInfo.InvariantCulture);
 
-                // The new Point is replaced at once by the return value. Only the returned point
-                // reaches the labels.
-                Point result = new Point();
-                result = RealPractice01.DistanceIntersection.Intersection(pointP1, pointP2, edge1, edge2);
+                Point result = RealPractice01.DistanceIntersection.Intersection(pointP1, pointP2, edge1, edge2);
             
                 // The labels start as "X:" and "Y:" from the designer, and every successful run
                 // rewrites them with the same prefix. Convert.ToString uses the current culture,
@@ -225,8 +222,7 @@ namespace RealPractice02
                 double angle1 = Convert.ToDouble(IntersectionAheadAngle1InputTextBox.Text, CultureInfo.InvariantCulture);
                 double angle2 = Convert.ToDouble(IntersectionAheadAngle2InputTextBox.Text, CultureInfo.InvariantCulture);
 
-                Point result = new Point();
-                result = RealPractice01.IntersectionAhead.Intersection(pointP1, pointP2, angle1, angle2);
+                Point result = RealPractice01.IntersectionAhead.Intersection(pointP1, pointP2, angle1, angle2);
 
                 IntersectionAheadResultPointX.Text = "X:" + Convert.ToString(result.x);
                 IntersectionAheadResultPointY.Text = "Y:" + Convert.ToString(result.y);
@@ -322,10 +318,9 @@ namespace RealPractice02
                 double angle1 = Convert.ToDouble(RearIntersectionAngle1InputTextBox.Text, CultureInfo.InvariantCulture);
                 double angle2 = Convert.ToDouble(RearIntersectionAngle2InputTextBox.Text, CultureInfo.InvariantCulture);
 
-                Point result = new Point();
                 // The argument order (P1, P2, P3, α, β) must follow the method signature.
                 // Reordering the points changes which angle is taken between which sight lines.
-                result = RealPractice01.RearIntersection.Intersection(pointP1, pointP2, pointP3, angle1, angle2);
+                Point result = RealPractice01.RearIntersection.Intersection(pointP1, pointP2, pointP3, angle1, angle2);
 
                 RearIntersectionResultPointX.Text = "X:" + Convert.ToString(result.x);
                 RearIntersectionResultPointY.Text = "Y:" + Convert.ToString(result.y);
@@ -430,8 +425,7 @@ namespace RealPractice02
                 double angle1 = Convert.ToDouble(SideIntersectionAngle1InputTextBox.Text, CultureInfo.InvariantCulture);
                 double angle2 = Convert.ToDouble(SideIntersectionAngle2InputTextBox.Text, CultureInfo.InvariantCulture);
 
-                Point result = new Point();
-                result = RealPractice01.SideIntersection.Intersection(pointP1, pointP2, angle1, angle2);
+                Point result = RealPractice01.SideIntersection.Intersection(pointP1, pointP2, angle1, angle2);
 
                 SideIntersectionResultPointX.Text = "X:" + Convert.ToString(result.x);
                 SideIntersectionResultPointY.Text = "Y:" + Convert.ToString(result.y);
