@@ -36,7 +36,7 @@ namespace LinearAlgebra.MatrixAlgebra
                         row++;
                     }
                 }
-                return (Matrix)Utility.IEnumerableToMatrix(row, col, list);
+                return Utility.IEnumerableToMatrix(row, col, list);
             }
         }
 
@@ -121,9 +121,6 @@ namespace LinearAlgebra.MatrixAlgebra
                     col++;
                 }
             }
-            i = 0;
-            h = 0;
-            j = 0;
             // Splitting on CR and LF separately leaves empty pieces between them, which
             // RemoveEmptyEntries drops.
             String[] sArray1 = MatrixInputText.Split(System.Environment.NewLine.ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
@@ -153,7 +150,7 @@ namespace LinearAlgebra.MatrixAlgebra
         public static double[,] ReadMatrixFromTextBox2(String MatrixInputText)
         {
             String line;
-            System.Collections.Generic.List<double[]> list = new System.Collections.Generic.List<double[]>();
+            List<double[]> list = new List<double[]>();
             StringReader strrdr = new StringReader(MatrixInputText);
             while (((line = strrdr.ReadLine()) != null))
             {
@@ -188,9 +185,7 @@ namespace LinearAlgebra.MatrixAlgebra
 
         internal static double[,] ReadMatrixFromTextBox3(String MatrixInputText, int MatrixRow, int MatrixColumn) //矩阵从文本框中读入
         {
-            int num1 = 0;
-            int num2 = 0;
-            int num3 = 0;
+            int num = 0;
             String[] record = MatrixInputText.Split(System.Environment.NewLine.ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
             List<String> strArray = new List<String>(MatrixRow * MatrixColumn);
             foreach (string s in record)
@@ -198,14 +193,12 @@ namespace LinearAlgebra.MatrixAlgebra
                 strArray.AddRange(s.Split(','));
             }
             double[,] newMatrix = new double[MatrixRow, MatrixColumn];
-            num1 = 0;
-            for (; num1 < MatrixRow; num1++)
+            for (int i = 0; i < MatrixRow; i++)
             {
-                num2 = 0;
-                for (; num2 < MatrixColumn; num2++)
+                for (int j = 0; j < MatrixColumn; j++)
                 {
-                    newMatrix[num1, num2] = Convert.ToDouble(strArray[num3]);
-                    num3++;
+                    newMatrix[i, j] = Convert.ToDouble(strArray[num]);
+                    num++;
                 }
             }
             return newMatrix;
